@@ -10,10 +10,11 @@ namespace Domain.Tests
 {
     public class BOTests
     {
-        private static List<string> Ouve(INotifyPropertyChanged bo)
+        private static List<string> Ouve(params INotifyPropertyChanged[] bos)
         {
             var nomes = new List<string>();
-            bo.PropertyChanged += (sender, e) => { Assert.Same(bo, sender); nomes.Add(e.PropertyName); };
+            foreach (var bo in bos)
+                bo.PropertyChanged += (sender, e) => { Assert.Same(bo, sender); nomes.Add(e.PropertyName); };
             return nomes;
         }
 
@@ -96,9 +97,7 @@ namespace Domain.Tests
             var conta = new PermissaoDeAcessoAContaCorrenteBO { IdContaCorrente = 10 };
             var empresa = new PermissaoDeAcessoAEmpresaBO { IdEmpresa = 20 };
             var taxa = new ValorDeTaxaReferencialBO { IdTaxa = 3 };
-            var nomes = new List<string>();
-            foreach (INotifyPropertyChanged bo in new INotifyPropertyChanged[] { cfop, conta, empresa, taxa })
-                bo.PropertyChanged += (sender, e) => nomes.Add(e.PropertyName);
+            var nomes = Ouve(cfop, conta, empresa, taxa);
             cfop.CreditoIpi = true; conta.IdContaCorrente = 10; empresa.IdEmpresa = 20; taxa.IdTaxa = 3;
             Assert.Empty(nomes);
         }
