@@ -10,8 +10,8 @@ namespace Domain
 	{
 		public event PropertyChangedEventHandler PropertyChanged;
 
-		protected void NotifyPropertyChanged(string propertyName) { BasicBO self=this; PropertyChangedEventHandler handler=self.PropertyChanged; if (handler!=null) { handler(self, new PropertyChangedEventArgs(propertyName)); } }
-		protected void OnPropertyChanged(string propertyName) { this.NotifyPropertyChanged(propertyName); }
-		protected void LimpaPropertyChanged(string propertyName) { this.NotifyPropertyChanged(propertyName); }
+		protected void NotifyPropertyChanged(string propertyName) { PropertyChangedEventHandler handler=PropertyChanged; if (handler!=null) { handler(this, new PropertyChangedEventArgs(propertyName)); } }
+		protected void OnPropertyChanged(string propertyName) { NotifyPropertyChanged(propertyName); }
+		protected void LimpaPropertyChanged(string propertyName) { NotifyPropertyChanged(propertyName); }
 	}
 }

@@ -13,7 +13,7 @@ namespace Domain.ContabilidadeGerencial
 		/// Setting the same id again returns early, so no notification fires for a no-op
 		/// assignment.
 		/// </summary>
-		public int IdContaCorrente { get { return idContaCorrente; } set { PermissaoDeAcessoAContaCorrenteBO self=this; if (idContaCorrente==value) { return; } idContaCorrente=value; self.NotifyPropertyChanged(PropertyNames.IdContaCorrente); } }
-		public int IdUsuario { get { return idUsuario; } set { PermissaoDeAcessoAContaCorrenteBO self=this; if (idUsuario==value) { return; } idUsuario=value; self.NotifyPropertyChanged(PropertyNames.IdUsuario); } }
+		public int IdContaCorrente { get { return idContaCorrente; } set { if (idContaCorrente==value) { return; } idContaCorrente=value; NotifyPropertyChanged(PropertyNames.IdContaCorrente); } }
+		public int IdUsuario { get { return idUsuario; } set { if (idUsuario==value) { return; } idUsuario=value; NotifyPropertyChanged(PropertyNames.IdUsuario); } }
 	}
 }

@@ -12,7 +12,7 @@ namespace Domain.ContabilidadeGerencial
 		/// An equal value returns before the field is written, so repeated assignments raise
 		/// nothing.
 		/// </summary>
-		public int IdEmpresa { get { return idEmpresa; } set { PermissaoDeAcessoAEmpresaBO self=this; if (idEmpresa==value) { return; } idEmpresa=value; self.NotifyPropertyChanged(PropertyNames.IdEmpresa); } }
-		public int IdUsuario { get { return idUsuario; } set { PermissaoDeAcessoAEmpresaBO self=this; if (idUsuario==value) { return; } idUsuario=value; self.NotifyPropertyChanged(PropertyNames.IdUsuario); } }
+		public int IdEmpresa { get { return idEmpresa; } set { if (idEmpresa==value) { return; } idEmpresa=value; NotifyPropertyChanged(PropertyNames.IdEmpresa); } }
+		public int IdUsuario { get { return idUsuario; } set { if (idUsuario==value) { return; } idUsuario=value; NotifyPropertyChanged(PropertyNames.IdUsuario); } }
 	}
 }
