@@ -1,5 +1,4 @@
 using System;
-using Type = System.String;
 
 namespace Domain.Financeiro
 {
@@ -11,9 +10,9 @@ namespace Domain.Financeiro
     {
         #region Propriedades Susintéticas
 
-        private Type _Sigla;
+        private string _Sigla;
 
-        public Type Sigla
+        public string Sigla
         {
             get { return this._Sigla; }
             set
@@ -31,9 +30,9 @@ namespace Domain.Financeiro
 
         #region Propriedades Analíticas
 
-        private Type _Nome;
+        private string _Nome;
 
-        public Type Nome
+        public string Nome
         {
             get { return this._Nome; }
             set
@@ -80,9 +79,9 @@ namespace Domain.Financeiro
         /// Homologacao and Producao are kept in separate fields, so editing the test code never
         /// touches or notifies the production one.
         /// </summary>
-        private Type _CsrtNFeHomologacao;
+        private string _CsrtNFeHomologacao;
 
-        public Type CsrtNFeHomologacao
+        public string CsrtNFeHomologacao
         {
             get { return this._CsrtNFeHomologacao; }
             set
@@ -93,9 +92,9 @@ namespace Domain.Financeiro
             }
         }
 
-        private Type _CsrtNFeProducao;
+        private string _CsrtNFeProducao;
 
-        public Type CsrtNFeProducao
+        public string CsrtNFeProducao
         {
             get { return this._CsrtNFeProducao; }
             set
