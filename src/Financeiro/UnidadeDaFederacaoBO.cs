@@ -8,7 +8,7 @@ namespace Domain.Financeiro
     /// </summary>
     public class UnidadeDaFederacaoBO : BasicBO
     {
-        #region Propriedades Susintéticas
+        #region Propriedades Sintéticas
 
         private string _Sigla;
 
@@ -26,7 +26,7 @@ namespace Domain.Financeiro
             }
         }
 
-        #endregion Propriedades Susintéticas
+        #endregion Propriedades Sintéticas
 
         #region Propriedades Analíticas
 
