@@ -4,9 +4,8 @@ using Constants;
 namespace Domain.Financeiro
 {
     public class ValorDeTaxaReferencialBO : BasicBO
-
-        #region Atributos
     {
+        #region Atributos
         private int _idTaxa;
         private int _IdTaxa
         {
