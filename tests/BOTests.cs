@@ -18,7 +18,7 @@ namespace Domain.Tests
             return nomes;
         }
 
-        #region Jobs
+        #region Notificações de cada BO
 
         [Fact]
         public void CfopBO_NotificaCadaPropriedadeAlterada()
@@ -88,7 +88,7 @@ namespace Domain.Tests
 
         #endregion
 
-        #region Rules
+        #region Regras de comparação
 
         [Fact]
         public void ValorInalterado_NaoNotifica()
